@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public abstract class FrmWithCallBack : Form
+    {
+        public abstract void Scrape();
+    }
+}

@@ -1,0 +1,3 @@
+// Stand-in for the Serenity.Services namespace, which a using in FrmIndonetworkCoIdSetting.2.cs names
+// and nothing calls; the package is not served here.
+namespace Serenity.Services { }
