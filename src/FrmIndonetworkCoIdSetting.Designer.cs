@@ -248,6 +248,7 @@ namespace Obsalin
             this.LblPhoneFormat.Location = new Point(10, 15);
             this.LblPhoneFormat.Name = "LblPhoneFormat";
             this.LblPhoneFormat.Width = 130;
+            this.LblPhoneFormat.Text = "Phone format";
             // 
             // PhoneFormat
             // 
@@ -263,6 +264,7 @@ namespace Obsalin
             this.LblFilterPhoneInitial.Location = new Point(10, 45);
             this.LblFilterPhoneInitial.Name = "LblFilterPhoneInitial";
             this.LblFilterPhoneInitial.Width = 130;
+            this.LblFilterPhoneInitial.Text = "Phone initial";
             // 
             // FilterPhoneInitial
             // 
