@@ -174,7 +174,9 @@ namespace Obsalin
             var RetAns = "";
             try
             {
-                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(",", "");
+                int caret = FilterPhoneInitial.Text.Substring(0, FilterPhoneInitial.SelectionStart).Replace(" ", "").Length;
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(" ", "");
+                FilterPhoneInitial.SelectionStart = caret;
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
@@ -189,7 +191,7 @@ namespace Obsalin
 
                         foreach (string substring in substrings)
                         {
-                            concatenatedSubstrings.Add(prefix + substring + ",");
+                            concatenatedSubstrings.Add(prefix + substring);
                         }
 
                         RetAns = string.Join(",", concatenatedSubstrings);

@@ -77,6 +77,20 @@ namespace Obsalin.Tests
         });
 
         [Fact]
+        public void AFailingStepStopsTheScrapeAndKeepsItsTargets() => Ui.Run(() =>
+        {
+            var menu = Ui.Start(Ui.NewFolder(), Ui.Session("shop1.html"));
+            var form = menu.LorvaVia;
+
+            Assert.True(Ui.WaitFor(() => !form.Session.IsProcessing, 10));
+            Assert.Equal(CT.Current.Start, Ui.Field<Button>(form, "BtnProses").Text);
+            Assert.False(Ui.Field<Timer>(form, "timerSaveSetting").Enabled);
+            var saved = Ui.Saved(menu);
+            Assert.False(saved.IsProcessing);
+            Assert.Equal("shop1.html", saved.Targets.Single().TargetUrl);
+        });
+
+        [Fact]
         public void DetailIntervalIncludesBothEnds()
         {
             var numbers = Enumerable.Range(0, 200).Select(i => new RandomGenerator().RandomNumber(1, 2)).Distinct().OrderBy(x => x);

@@ -102,13 +102,15 @@ namespace Obsalin.Tests
         });
 
         [Fact]
-        public void FilterPhoneInitialInfoShowsTheFormatsPrefixWithTheInitial() => Ui.Run(() =>
+        public void FilterPhoneInitialInfoShowsTheFormatsPrefixWithEachInitial() => Ui.Run(() =>
         {
-            using (var dialog = Dialog(Ui.Session()))
+            var session = Ui.Session();
+            using (var dialog = Dialog(session))
             {
                 Ui.Field<ComboBox>(dialog, "PhoneFormat").SelectedIndex = 0;
-                Text(dialog, "FilterPhoneInitial").Text = "8";
-                Assert.Equal("+628, " + CT.Current.PhoneInitial, Ui.Field<Label>(dialog, "FilterPhoneInitialInfo").Text);
+                foreach (char key in "8, 9") Text(dialog, "FilterPhoneInitial").SelectedText = key.ToString();
+                Assert.Equal("8,9", session.Cfg.FilterPhoneInitial);
+                Assert.Equal("+628,+629 " + CT.Current.PhoneInitial, Ui.Field<Label>(dialog, "FilterPhoneInitialInfo").Text);
             }
         });
 
