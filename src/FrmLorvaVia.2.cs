@@ -230,7 +230,7 @@ namespace Obsalin
             catch (Exception ex)
             {
                 AddLog(string.Format(Module1.SERT("╵╗╆╶╗╆╓╛╞┒╁╆╗╂┒╉│╏┒┈┒╉┃╏", 1218848050), step, ex.Message), Module1.SERT("磽磊磊磗磊", 1723824312), true);
-                StopScrape();
+                if (Session.IsProcessing) StopScrape();
             }
         }
     }
