@@ -23,39 +23,39 @@ namespace Obsalin
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_0;
+        private string phoneFormat;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_1;
+        private string filterPhoneInitial;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_2;
+        private string username;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_3;
+        private string password;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool privateValue_4;
+        private bool isSaveOnlyHasPhone;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int privateValue_5;
+        private int intervalListMin;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int privateValue_6;
+        private int intervalListMax;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int privateValue_7;
+        private int intervalNextPageMin;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int privateValue_8;
+        private int intervalNextPageMax;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int privateValue_9;
+        private int intervalDetailMin;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int privateValue_10;
+        private int intervalDetailMax;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_11;
+        private string filterUrls;
 
         public string PhoneFormat
         {
             get
             {
-                return this.privateValue_0;
+                return this.phoneFormat;
             }
             set
             {
-                this.privateValue_0 = value;
+                this.phoneFormat = value;
             }
         }
 
@@ -63,11 +63,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_1;
+                return this.filterPhoneInitial;
             }
             set
             {
-                this.privateValue_1 = value;
+                this.filterPhoneInitial = value;
             }
         }
 
@@ -75,11 +75,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_2;
+                return this.username;
             }
             set
             {
-                this.privateValue_2 = value;
+                this.username = value;
             }
         }
 
@@ -87,11 +87,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_3;
+                return this.password;
             }
             set
             {
-                this.privateValue_3 = value;
+                this.password = value;
             }
         }
 
@@ -99,11 +99,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_4;
+                return this.isSaveOnlyHasPhone;
             }
             set
             {
-                this.privateValue_4 = value;
+                this.isSaveOnlyHasPhone = value;
             }
         }
 
@@ -111,11 +111,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_5;
+                return this.intervalListMin;
             }
             set
             {
-                this.privateValue_5 = value;
+                this.intervalListMin = value;
             }
         }
 
@@ -123,11 +123,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_6;
+                return this.intervalListMax;
             }
             set
             {
-                this.privateValue_6 = value;
+                this.intervalListMax = value;
             }
         }
 
@@ -135,11 +135,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_7;
+                return this.intervalNextPageMin;
             }
             set
             {
-                this.privateValue_7 = value;
+                this.intervalNextPageMin = value;
             }
         }
 
@@ -147,11 +147,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_8;
+                return this.intervalNextPageMax;
             }
             set
             {
-                this.privateValue_8 = value;
+                this.intervalNextPageMax = value;
             }
         }
 
@@ -159,11 +159,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_9;
+                return this.intervalDetailMin;
             }
             set
             {
-                this.privateValue_9 = value;
+                this.intervalDetailMin = value;
             }
         }
 
@@ -171,11 +171,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_10;
+                return this.intervalDetailMax;
             }
             set
             {
-                this.privateValue_10 = value;
+                this.intervalDetailMax = value;
             }
         }
 
@@ -183,11 +183,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_11;
+                return this.filterUrls;
             }
             set
             {
-                this.privateValue_11 = value;
+                this.filterUrls = value;
             }
         }
     }

@@ -6,17 +6,17 @@ namespace Obsalin
     public class IndonetworkUser
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IndonetworkUserData privateValue_0;
+        private IndonetworkUserData userData;
 
         public IndonetworkUserData data
         {
             get
             {
-                return this.privateValue_0;
+                return this.userData;
             }
             set
             {
-                this.privateValue_0 = value;
+                this.userData = value;
             }
         }
     }

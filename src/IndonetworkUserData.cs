@@ -6,45 +6,45 @@ namespace Obsalin
     public class IndonetworkUserData
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_0;
+        private string aboutText;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool privateValue_1;
+        private bool isAnonymous;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool privateValue_2;
+        private bool hasPhone;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int privateValue_3;
+        private int userId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IndonetworkUserImages[] privateValue_4;
+        private IndonetworkUserImages[] userImages;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool privateValue_5;
+        private bool isBanned;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool privateValue_6;
+        private bool isBusiness;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool privateValue_7;
+        private bool isPhoneVisible;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_8;
+        private string language;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private object privateValue_9;
+        private object userLocations;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_10;
+        private string userName;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool privateValue_11;
+        private bool isNameProvided;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_12;
+        private string phoneNumber;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IndonetworkShowroomAddress privateValue_13;
+        private IndonetworkShowroomAddress showroomAddress;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string privateValue_14;
+        private string verificationStatus;
 
         public string about
         {
             get
             {
-                return this.privateValue_0;
+                return this.aboutText;
             }
             set
             {
-                this.privateValue_0 = value;
+                this.aboutText = value;
             }
         }
 
@@ -52,11 +52,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_1;
+                return this.isAnonymous;
             }
             set
             {
-                this.privateValue_1 = value;
+                this.isAnonymous = value;
             }
         }
 
@@ -64,11 +64,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_2;
+                return this.hasPhone;
             }
             set
             {
-                this.privateValue_2 = value;
+                this.hasPhone = value;
             }
         }
 
@@ -76,11 +76,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_3;
+                return this.userId;
             }
             set
             {
-                this.privateValue_3 = value;
+                this.userId = value;
             }
         }
 
@@ -88,11 +88,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_4;
+                return this.userImages;
             }
             set
             {
-                this.privateValue_4 = value;
+                this.userImages = value;
             }
         }
 
@@ -100,11 +100,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_5;
+                return this.isBanned;
             }
             set
             {
-                this.privateValue_5 = value;
+                this.isBanned = value;
             }
         }
 
@@ -112,11 +112,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_6;
+                return this.isBusiness;
             }
             set
             {
-                this.privateValue_6 = value;
+                this.isBusiness = value;
             }
         }
 
@@ -124,11 +124,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_7;
+                return this.isPhoneVisible;
             }
             set
             {
-                this.privateValue_7 = value;
+                this.isPhoneVisible = value;
             }
         }
 
@@ -136,11 +136,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_8;
+                return this.language;
             }
             set
             {
-                this.privateValue_8 = value;
+                this.language = value;
             }
         }
 
@@ -148,11 +148,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_9;
+                return this.userLocations;
             }
             set
             {
-                this.privateValue_9 = value;
+                this.userLocations = value;
             }
         }
 
@@ -160,11 +160,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_10;
+                return this.userName;
             }
             set
             {
-                this.privateValue_10 = value;
+                this.userName = value;
             }
         }
 
@@ -172,11 +172,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_11;
+                return this.isNameProvided;
             }
             set
             {
-                this.privateValue_11 = value;
+                this.isNameProvided = value;
             }
         }
 
@@ -184,11 +184,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_12;
+                return this.phoneNumber;
             }
             set
             {
-                this.privateValue_12 = value;
+                this.phoneNumber = value;
             }
         }
 
@@ -196,11 +196,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_13;
+                return this.showroomAddress;
             }
             set
             {
-                this.privateValue_13 = value;
+                this.showroomAddress = value;
             }
         }
 
@@ -208,11 +208,11 @@ namespace Obsalin
         {
             get
             {
-                return this.privateValue_14;
+                return this.verificationStatus;
             }
             set
             {
-                this.privateValue_14 = value;
+                this.verificationStatus = value;
             }
         }
     }
