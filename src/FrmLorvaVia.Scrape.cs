@@ -50,8 +50,8 @@ namespace Obsalin
 
                     //Skip existing lead
                     step = 7;
-                    var lead_c = Result.Datas.Where(x => x.Url == lead.Url).FirstOrDefault();
-                    if (lead_c != null)
+                    var existingLead = Result.Datas.Where(x => x.Url == lead.Url).FirstOrDefault();
+                    if (existingLead != null)
                     {
                         AddLog(string.Format(Module1.SERT("", 621846778), step, lead.Url, BaseConfig<CT>.Current.DuplicateData), Module1.SERT("僕僲僺僳", 121196700), true);
                         Session.Targets.RemoveAll(x => x.TargetUrl == lead.Url);
@@ -68,9 +68,9 @@ namespace Obsalin
                         if (lead.Address != null)
                         {
                             string pattern = Module1.SERT("", 1387412422);
-                            Regex R1 = new Regex(pattern);
-                            MatchCollection ms1 = R1.Matches(lead.Address);
-                            foreach (Match item in ms1)
+                            Regex postalRegex = new Regex(pattern);
+                            MatchCollection postalMatches = postalRegex.Matches(lead.Address);
+                            foreach (Match item in postalMatches)
                             {
                                 lead.Postal = item.ToString();
                             }
@@ -90,18 +90,18 @@ namespace Obsalin
                         }
 
                         step = 14;
-                        var elewithwebsiteTo = await WebView2Helper.FindElementSafe(this.Driver, Module1.SERT("", 1073914044), true);
-                        if (elewithwebsiteTo != null)
+                        var elewebsite = await WebView2Helper.FindElementSafe(this.Driver, Module1.SERT("", 1073914044), true);
+                        if (elewebsite != null)
                         {
-                            lead.Website = await elewithwebsiteTo.EvaluateFunctionAsync<string>(Module1.SERT("", 2119951525), elewithwebsiteTo);
+                            lead.Website = await elewebsite.EvaluateFunctionAsync<string>(Module1.SERT("", 2119951525), elewebsite);
                         }
 
                         var elelatlong = await WebView2Helper.FindElementSafe(this.Driver, Module1.SERT("", 1512409762), true);
                         if (elelatlong != null)
                         {
-                            string LatlongText = await elelatlong.EvaluateFunctionAsync<string>(Module1.SERT("", 1591263045), elelatlong);
-                            lead.Longitude = StringHelper.GetBetween(LatlongText, Module1.SERT("ઠ૮૭૬\u0AE5૫\u0AF6\u0AF7૦૧ઠસઠ", 340855426), Module1.SERT("", 1803745054));
-                            lead.Latitude = StringHelper.GetBetween(LatlongText, Module1.SERT("", 560585659), Module1.SERT("畻畵", 656176473));
+                            string latLongText = await elelatlong.EvaluateFunctionAsync<string>(Module1.SERT("", 1591263045), elelatlong);
+                            lead.Longitude = StringHelper.GetBetween(latLongText, Module1.SERT("ઠ૮૭૬\u0AE5૫\u0AF6\u0AF7૦૧ઠસઠ", 340855426), Module1.SERT("", 1803745054));
+                            lead.Latitude = StringHelper.GetBetween(latLongText, Module1.SERT("", 560585659), Module1.SERT("畻畵", 656176473));
                         }
 
                         await Task.Delay(3000);
@@ -190,11 +190,7 @@ namespace Obsalin
                         SaveSession(false);
                         ((dynamic)FrmMenu).SetAccountTitle(Account, Result.Datas.Count.ToString());
                         step = 27;
-                        Invoke(new Action(() =>
-                        {
-                            var progr = Progres.Value;
-                            Progres.Value = progr + 1;
-                        }));
+                        Invoke(new Action(AdvanceProgress));
                         step = 28;
                         if (Session.IsDebug) this.AddLog(JsonConvert.SerializeObject(lead), Module1.SERT("", 1642543474), true);
                         if (Session.IsProcessing == false) return;
