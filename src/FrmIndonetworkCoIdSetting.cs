@@ -1,4 +1,3 @@
-using Obsalin;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
@@ -171,7 +170,7 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            var RetAns = "";
+            var initialsInfo = "";
             try
             {
                 int caret = FilterPhoneInitial.Text.Substring(0, FilterPhoneInitial.SelectionStart).Replace(" ", "").Length;
@@ -185,8 +184,7 @@ namespace Obsalin
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
 
-                        string delimiter = FilterPhoneInitial.Text;
-                        string[] substrings = delimiter.Split(",", StringSplitOptions.None);
+                        string[] substrings = FilterPhoneInitial.Text.Split(",", StringSplitOptions.None);
                         List<string> concatenatedSubstrings = new List<string>();
 
                         foreach (string substring in substrings)
@@ -194,13 +192,13 @@ namespace Obsalin
                             concatenatedSubstrings.Add(prefix + substring);
                         }
 
-                        RetAns = string.Join(",", concatenatedSubstrings);
+                        initialsInfo = string.Join(",", concatenatedSubstrings);
                     }
                 }
             } catch (Exception ex) { 
                 App.Debug("FilterPhoneInitial : " + ex.Message); 
             }
-            FilterPhoneInitialInfo.Text = RetAns + " " + Sunny.UI.BaseConfig<Obsalin.CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = initialsInfo + " " + BaseConfig<CT>.Current.PhoneInitial;
         }
 
         protected override void Dispose(bool disposing)
